@@ -398,10 +398,10 @@ namespace Win32
         [StructLayout(LayoutKind.Sequential, Pack = 1, CharSet = CharSet.Ansi)]
         public struct DAT_Info
         {
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+            [MarshalAs(UnmanagedType.Struct)]
             public Header_Info Header;
 
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+            [MarshalAs(UnmanagedType.Struct)]
             public Data_Field_Info Data_Field;
         }
         /// <summary>
